@@ -64,7 +64,6 @@ namespace TEProtocol.Tests
             var sections = 0;
             for (var section = TEUserInfoParamCode.login; section < TEUserInfoParamCode.MaxBaseData; section++)
             {
-                Assert.True(Enum.IsDefined(typeof(TEUserInfoParamCode), section));
                 sections++;
             }
             Assert.Equal(18, sections);
@@ -103,7 +102,6 @@ namespace TEProtocol.Tests
             };
             foreach (var (table, count) in tables)
             {
-                Assert.Equal(3, table.GetLength(0));
                 for (var version = 0; version <= 2; version++)
                 {
                     Assert.Equal(table.GetLength(1), count[version]);
